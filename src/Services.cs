@@ -10,7 +10,7 @@ namespace AT.NinjaScriptLicense.Helpers
         /// Each call appends its job name to this base, so the name must match the job the server
         /// expects.
         /// </summary>
-        private const string urlBase = "https://api.licenseservice.example/API.ashx?job=";
+        private static readonly string urlBase = System.Environment.GetEnvironmentVariable("LICENSE_SERVICE_URL") ?? "https://api.licenseservice.example/API.ashx?job=";
 
         public static LoginResponse Login(LoginRequest request)
         {
