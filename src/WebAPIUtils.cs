@@ -7,7 +7,7 @@ namespace AT.Helpers
     {
         public static TResponse QueryServer<TRequest, TResponse>(string url, TRequest request, int timeout)
         {
-            var webRequest = (HttpWebRequest)WebRequest.Create(url);
+            var webRequest = WebRequest.Create(url);
             webRequest.Method = "POST";
             webRequest.ContentType = "application/json";
             webRequest.Timeout = timeout;
